@@ -17,9 +17,14 @@ namespace WindowsFormsApplication1
             public override double NextDouble() { return value; }
         }
 
+        static FieldInfo FieldOf(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+        }
+
         static T Field<T>(Form1 form, string name)
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return (T)FieldOf(name).GetValue(form);
         }
 
         static int Roll(Form1 form, string die, string count)
@@ -27,8 +32,9 @@ namespace WindowsFormsApplication1
             Field<TextBox>(form, "numdice").Text = count;
             Field<RadioButton>(form, die).Checked = true;
             Field<Button>(form, "rolldice").PerformClick();
-            Match match = Regex.Match(Field<Label>(form, "Result").Text, @"^Result: (\d+)$");
-            Assert.True(match.Success, Field<Label>(form, "Result").Text);
+            string text = Field<Label>(form, "Result").Text;
+            Match match = Regex.Match(text, @"^Result: (\d+)$");
+            Assert.True(match.Success, text);
             return int.Parse(match.Groups[1].Value);
         }
 
@@ -51,7 +57,7 @@ namespace WindowsFormsApplication1
             using (Form1 form = new Form1())
             {
                 form.Show();
-                FieldInfo rand = typeof(Form1).GetField("rand", BindingFlags.Instance | BindingFlags.NonPublic);
+                FieldInfo rand = FieldOf("rand");
                 for (int i = 0; i < dice.Length; i++)
                 {
                     rand.SetValue(form, new FixedRandom(0));
