@@ -24,9 +24,13 @@ namespace WindowsFormsApplication1
         }
         private void rolldice_Click(object sender, EventArgs e)
         {
-            // Parse throws on empty or non-numeric text, and a negative count makes the array
-            // allocation throw.
-            int numofdice = Int32.Parse(numdice.Text);
+            // An empty, non-numeric or negative count rolls nothing and says so.
+            int numofdice;
+            if (!Int32.TryParse(numdice.Text, out numofdice) || numofdice < 0)
+            {
+                Result.Text = "Enter a number of dice.";
+                return;
+            }
             double[] Dice = new double[numofdice];
             int result = 0;
             for (int x = 0; x < numofdice; x++)

@@ -50,6 +50,22 @@ namespace WindowsFormsApplication1
         }
 
         [Fact]
+        public void RollDiceWithABadCountRollsNothingAndSaysSo()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                foreach (string count in new[] { "abc", "-1" })
+                {
+                    Roll(form, "d6", "3");
+                    Field<TextBox>(form, "numdice").Text = count;
+                    Field<Button>(form, "rolldice").PerformClick();
+                    Assert.Equal("Enter a number of dice.", Field<Label>(form, "Result").Text);
+                }
+            }
+        }
+
+        [Fact]
         public void EachDieRollsFromOneToItsSize()
         {
             string[] dice = { "d4", "d6", "d8", "d10", "d12", "d20", "d100" };
