@@ -27,12 +27,17 @@ namespace WindowsFormsApplication1
             return (T)FieldOf(name).GetValue(form);
         }
 
-        static int Roll(Form1 form, string die, string count)
+        static string Press(Form1 form, string die, string count)
         {
             Field<TextBox>(form, "numdice").Text = count;
             Field<RadioButton>(form, die).Checked = true;
             Field<Button>(form, "rolldice").PerformClick();
-            string text = Field<Label>(form, "Result").Text;
+            return Field<Label>(form, "Result").Text;
+        }
+
+        static int Roll(Form1 form, string die, string count)
+        {
+            string text = Press(form, die, count);
             Match match = Regex.Match(text, @"^Result: (\d+)$");
             Assert.True(match.Success, text);
             return int.Parse(match.Groups[1].Value);
@@ -58,9 +63,7 @@ namespace WindowsFormsApplication1
                 foreach (string count in new[] { "abc", "-1" })
                 {
                     Roll(form, "d6", "3");
-                    Field<TextBox>(form, "numdice").Text = count;
-                    Field<Button>(form, "rolldice").PerformClick();
-                    Assert.Equal("Enter a number of dice.", Field<Label>(form, "Result").Text);
+                    Assert.Equal("Enter a number of dice.", Press(form, "d6", count));
                 }
             }
         }
